@@ -15,7 +15,8 @@ namespace UnityEngine {
 			var script = Activator.CreateInstance (type);
 			type.GetMethod ("Start", flags).Invoke (script, null);
 			var update = type.GetMethod ("Update", flags);
-			for (int frame = 1; time < float.Parse (args[1]); frame++) {
+			var seconds = float.Parse (args[1]);
+			for (int frame = 1; time < seconds; frame++) {
 				update.Invoke (script, null);
 				time = frame * deltaTime;
 			}
